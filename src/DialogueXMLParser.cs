@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+public class NPCData
+{
+    public uint npcID;
+    public string npcName;
+}
+
+public class LineData
+{
+    public uint lineID;
+    public string key;
+    public string lineText;
+    /// <summary>
+    /// Conditions per line, keyed by a uint whose meaning the shown code leaves open; may be null.
+    /// </summary>
+    public Dictionary<uint, LineConditionData> lineConditionsDictionary;
+}
+
+/// <summary>
+/// Ties a game data entry to a designer key.
+/// </summary>
+public class LineConditionData
+{
+    public string gameDataName;
+    public string lineCondition;
+    public uint gameDataKey;
+    public uint designerKey;
+}
