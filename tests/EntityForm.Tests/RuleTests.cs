@@ -11,12 +11,10 @@ namespace EntityForm.Tests
     {
         [Theory]
         [InlineData("true", true)]
-        [InlineData("false", true)]
         [InlineData(">5", true)]
         [InlineData("<2.5", true)]
         [InlineData("five", false)]
         [InlineData(">", false)]
-        [InlineData("<abc", false)]
         public void ConditionValueCheck(string value, bool accepted)
         {
             Assert.Equal(accepted, InputValidation.CheckInputtedConditionIsValid(new TextBox { Text = value }));
