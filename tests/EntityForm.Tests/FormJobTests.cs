@@ -147,13 +147,23 @@ namespace EntityForm.Tests
         {
             GenerateLine("1", "greet", "Hello there");
             GenerateLine("2", "bye", "Farewell");
+            GenerateLine("3", "shop", "Buy something?");
+            SelectLineAndClick(1, "editLine");
 
             SelectLineAndClick(0, "deleteLineButton");
+            Type("lineText", "Goodbye");
+            Click("button2");
 
-            Assert.Equal(new[] { "bye" }, Items("keysList"));
-            Assert.Equal(new[] { "Farewell" }, Items("linesList"));
-            Assert.Equal(new[] { "0" }, Items("conditionsAmountList"));
-            Assert.Equal(new[] { "2" }, Save().Descendants("Line").Select(line => (string)line.Attribute("id")));
+            Assert.Equal(new[] { "bye", "shop" }, Items("keysList"));
+            Assert.Equal(new[] { "Goodbye", "Buy something?" }, Items("linesList"));
+            Assert.Equal(new[] { "0", "0" }, Items("conditionsAmountList"));
+
+            // Deleting the line being edited makes the next generated line a new one.
+            SelectLineAndClick(0, "editLine");
+            SelectLineAndClick(0, "deleteLineButton");
+            Click("button2");
+            Assert.Equal(new[] { "Buy something?", "Goodbye" }, Items("linesList"));
+            Assert.Equal(new[] { "3", "2" }, Save().Descendants("Line").Select(line => (string)line.Attribute("id")));
         }
 
         [Fact]
@@ -188,6 +198,8 @@ namespace EntityForm.Tests
                 "<Condition id='2'><TriggerCondition>true</TriggerCondition><GameDataName>Met</GameDataName><GameDataKey>8</GameDataKey></Condition>" +
                 "</Conditions></Line></Lines></NPC>");
             GenerateLine("1", "greet", "Hello there");
+            GenerateLine("2", "bye", "Farewell");
+            SelectLineAndClick(1, "editLine");
 
             LineHandling.SetUpDataBaseFromFile(FileHandler.LoadXMLFile(path, out NPCData npcData));
 
@@ -196,10 +208,14 @@ namespace EntityForm.Tests
             Assert.Equal(new[] { "Need a blade?" }, Items("linesList"));
             Assert.Equal(new[] { "1" }, Items("conditionsAmountList"));
 
+            // The line left in the inputs by Edit Line is added, as the one it edited is gone.
+            Click("button2");
+            Assert.Equal(new[] { "Need a blade?", "Farewell" }, Items("linesList"));
+
             SelectLineAndClick(0, "editLine");
             Type("lineText", "Blades for sale");
             Click("button2");
-            XElement line = Save().Descendants("Line").Single();
+            XElement line = Save().Descendants("Line").First();
             Assert.Equal("Blades for sale", (string)line.Element("LineText"));
             Assert.Equal("Met", (string)line.Descendants("GameDataName").Single());
         }

@@ -180,9 +180,8 @@ namespace GenerateLine.GenerateLine.State
 
             keyListBox.Items[currentIndex] = lineData.key;
             lineListBox.Items[currentIndex] = lineData.lineText;
-            // Unlike adding, this reads Count directly, so a line with a null conditions
-            // dictionary throws here.
-            conditionsAmountListBox.Items[currentIndex] = lineData.lineConditionsDictionary.Count;
+            // As in adding, a line with a null conditions dictionary shows 0.
+            conditionsAmountListBox.Items[currentIndex] = lineData.lineConditionsDictionary?.Count ?? 0;
 
 
             // The list is updated last, so if a list box write throws, the list keeps the old
@@ -204,9 +203,13 @@ namespace GenerateLine.GenerateLine.State
 
         public static void DeleteLine(int index)
         {
-            // Only the list changes here; the list boxes keep the removed entry, so later indexes
-            // no longer match.
+            // Form1 removes the same index from the list boxes. currentIndex follows the line being
+            // edited; if that line is the one deleted, the next generated line is added instead.
             temporaryList.RemoveAt(index);
+            if (index < currentIndex)
+                currentIndex--;
+            else if (index == currentIndex)
+                LineWritingState.lineState = LineState.Default;
         }
 
         public static LineData GetLineData(int index)
@@ -220,6 +223,8 @@ namespace GenerateLine.GenerateLine.State
         private static void ResetDataBase()
         {
             temporaryList.Clear();
+            // A line being edited is gone once the file's lines replace the list.
+            LineWritingState.lineState = LineState.Default;
             lineListsDict[keyListKVPName].Items.Clear();
             lineListsDict[lineListKVPName].Items.Clear();
             lineListsDict[conditionsAmountListKVPName].Items.Clear();
