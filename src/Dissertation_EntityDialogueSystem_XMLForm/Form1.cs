@@ -31,8 +31,12 @@ namespace Dissertation_EntityDialogueSystem_XMLForm
             Console.WriteLine("Line: " + lineText.Text);
            
             // The file is written from the line data held by LineHandling; the line list boxes are
-            // only a display of it.
-            LineHandling.CreateXMLFile(idText.Text, nameText.Text, fileNameText.Text, dirText.Text, xmlRootNameText.Text);
+            // only a display of it. Loading needs a numeric NPC ID, and saving a root name and an
+            // existing folder.
+            if (uint.TryParse(idText.Text, out _) && xmlRootNameText.Text != "" && Directory.Exists(dirText.Text))
+                LineHandling.CreateXMLFile(idText.Text, nameText.Text, fileNameText.Text, dirText.Text, xmlRootNameText.Text);
+            else
+                MessageBox.Show("Please fill in a numeric NPC ID, the XML root name and an existing folder to save to!");
         }
         
         private void AddCondition()
@@ -76,13 +80,13 @@ namespace Dissertation_EntityDialogueSystem_XMLForm
         }
         private void AddLineButton_Click(object sender, EventArgs e)
         {
-            if (keyText.Text != "" && lineText.Text != "")
+            if (keyText.Text != "" && lineText.Text != "" && uint.TryParse(lineIDText.Text, out uint lineID))
             {
                     LineData lineData = new LineData();
 
-                // Parsing happens before any state change, so a bad line ID throws here and leaves
-                // the lists and the input fields untouched.
-                lineData.lineID = uint.Parse(lineIDText.Text);
+                // The line ID is parsed in the check above, so an empty or bad one reaches the
+                // message below and leaves the lists and the input fields untouched.
+                lineData.lineID = lineID;
                 lineData.key = keyText.Text;              
                 lineData.lineText = lineText.Text;                
             
@@ -103,9 +107,15 @@ namespace Dissertation_EntityDialogueSystem_XMLForm
                        condition.designerKey = uint.Parse(designerKeysListBox.Items[i].ToString());
 
 
-                       // Conditions are keyed by game data key, so two conditions with the same
-                       // game data key make Add throw and the line is not generated.
-                       lineData.lineConditionsDictionary.Add(condition.gameDataKey, condition);
+                       // Conditions are keyed by designer key, the condition id that saving writes
+                       // and loading keys by; two conditions with one designer key stop the line
+                       // with a message and leave the inputs as they are.
+                       if (lineData.lineConditionsDictionary.ContainsKey(condition.designerKey))
+                       {
+                           MessageBox.Show("Please give each condition of this line its own designer key!");
+                           return;
+                       }
+                       lineData.lineConditionsDictionary.Add(condition.designerKey, condition);
                     }
 
                 // The line is handed to the current writing state first; ChangeState(false) then
@@ -120,7 +130,7 @@ namespace Dissertation_EntityDialogueSystem_XMLForm
             }
             else
             {
-                MessageBox.Show("Please ensure each line has filled key and line field!");
+                MessageBox.Show("Please ensure each line has a numeric line ID and filled key and line field!");
             }
         }
         private void DeleteConditionButton_Click(object sender, EventArgs e)
@@ -182,7 +192,7 @@ namespace Dissertation_EntityDialogueSystem_XMLForm
         {
             linesList.Items[index] = lineData.lineText;
             keysList.Items[index] = lineData.key;
-            
+            conditionsAmountList.Items[index] = lineData.lineConditionsDictionary.Count;
             
 
             // Condition rows are overwritten by position in dictionary enumeration order; the

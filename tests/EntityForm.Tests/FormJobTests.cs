@@ -221,15 +221,15 @@ namespace EntityForm.Tests
         }
 
         [Fact]
-        public void TwoConditionsWithOneGameDataKeyStopGenerateLine()
+        public void TwoConditionsOnOneGameDataKeyMakeOneLine()
         {
             AddCondition("Gold", ">5", "3", "9");
-            AddCondition("Silver", "<2", "3", "10");
+            AddCondition("Gold", "<20", "3", "10");
 
-            Assert.Throws<ArgumentException>(() => GenerateLine("1", "greet", "Hello there"));
+            GenerateLine("1", "greet", "Hello there");
 
-            Assert.Empty(Items("keysList"));
-            Assert.Equal(new[] { ">5", "<2" }, Items("lineConditionsList"));
+            Assert.Equal(new[] { "greet" }, Items("keysList"));
+            Assert.Equal(new[] { "2" }, Items("conditionsAmountList"));
         }
     }
 }
