@@ -211,7 +211,7 @@ namespace Dissertation_EntityDialogueSystem_XMLForm
             this.SaveForm.TabIndex = 9;
             this.SaveForm.Text = "Generate";
             this.SaveForm.UseVisualStyleBackColor = true;
-            this.SaveForm.MouseClick += new System.Windows.Forms.MouseEventHandler(this.button1_MouseClick);
+            this.SaveForm.MouseClick += new System.Windows.Forms.MouseEventHandler(this.SaveForm_MouseClick);
             // 
             // label1
             // 

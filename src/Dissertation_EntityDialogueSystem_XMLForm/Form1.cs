@@ -10,7 +10,7 @@ namespace Dissertation_EntityDialogueSystem_XMLForm
 {
     public partial class Form1 : Form
     {
-        GenerateLine.GenerateLine.State.LineWritingState lineWritingState;
+        LineWritingState lineWritingState;
         public Form1()
         {
             InitializeComponent();
@@ -23,7 +23,7 @@ namespace Dissertation_EntityDialogueSystem_XMLForm
             
             
         }
-        private void button1_MouseClick(object sender, MouseEventArgs e)
+        private void SaveForm_MouseClick(object sender, MouseEventArgs e)
         {
             Console.WriteLine("ID: " + idText.Text);
             Console.WriteLine("Name: " + nameText.Text);
@@ -100,8 +100,7 @@ namespace Dissertation_EntityDialogueSystem_XMLForm
                        // uint.Parse throws on empty, non-numeric, negative or over-range text; the
                        // TextChanged checks on the key boxes are what is expected to keep these
                        // parseable.
-                       uint key = uint.Parse(GameDataKeyListBox.Items[i].ToString());
-                       condition.gameDataKey = key;
+                       condition.gameDataKey = uint.Parse(GameDataKeyListBox.Items[i].ToString());
                        condition.gameDataName = GameDataNameList.Items[i].ToString();
                        condition.lineCondition = lineConditionsList.Items[i].ToString();
                        condition.designerKey = uint.Parse(designerKeysListBox.Items[i].ToString());
@@ -203,8 +202,8 @@ namespace Dissertation_EntityDialogueSystem_XMLForm
             {
                 lineConditionsList.Items[i] = cond.lineCondition;
                
-                GameDataKeyListBox.Items[i] = (cond.gameDataKey);              
-                GameDataNameList.Items[i] = (cond.gameDataName);
+                GameDataKeyListBox.Items[i] = cond.gameDataKey;
+                GameDataNameList.Items[i] = cond.gameDataName;
                 designerKeysListBox.Items[i] = cond.designerKey;
 
                 i++;
@@ -266,7 +265,6 @@ namespace Dissertation_EntityDialogueSystem_XMLForm
             if (result == DialogResult.OK)
             {
                 dirText.Text = folderBrowserDialog.SelectedPath;
-                Environment.SpecialFolder root = folderBrowserDialog.RootFolder;
 
             }
         }
