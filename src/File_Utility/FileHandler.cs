@@ -16,9 +16,6 @@ namespace File_Utility
         
         public static void CreateXmlFile(string id, string name, List<LineData> linesData, string fileName, string directory, string root)
         {
-            int index = 1;
-            int condIndex = 1;
-
             // Rebuilt on every call, so a save never carries lines from an earlier save.
             lines = new XElement("Lines");
 
@@ -43,15 +40,12 @@ namespace File_Utility
                     conditionXML.Add(new XElement("GameDataKey", conditionData.gameDataKey));
 
                     conditionsElement.Add(conditionXML);
-                    condIndex++;
                 }
-                condIndex = 1;
                 Console.WriteLine(lineToAdd);
                 // Conditions go after Key and LineText, so each Line reads id, Key, LineText,
                 // Conditions in that order.
                 lineToAdd.Add(conditionsElement);
                 lines.Add(lineToAdd);
-                index++;
             }
 
             // The root attributes ID and Name are read back by LoadXMLFile, and ID must parse as a
@@ -97,7 +91,6 @@ namespace File_Utility
             // Descendants searches the whole tree, so Line elements nested at any depth are
             // loaded.
             var lineElements = data.Root.Descendants("Line");
-            int index = 1;
             foreach(var line in lineElements)
             {
                 LineData lineData = new LineData();
@@ -134,8 +127,6 @@ namespace File_Utility
 
                     // Add throws on a duplicate id within one line, which stops the whole load.
                     lineData.lineConditionsDictionary.Add(uint.Parse(element.Attribute("id").Value),lineCondition);
-
-                    index++;
                 }
                
                 lineDataLoaded.Add(lineData);

@@ -12,16 +12,15 @@ namespace Validation.Input
         /// <param name="textBox">Text Box to Check</param>
         public static bool CheckInputtedConditionIsValid(TextBox textBox)
         {
-            bool containsBool = bool.TryParse(textBox.Text, out bool isBool);
+            bool containsBool = bool.TryParse(textBox.Text, out _);
 
             //IF IS < OR > - CHECK IF TEXT AFTER THOSE CHARACTERS CONTAINS AN INTEGER OR FLOAT
             if (textBox.Text.Contains('>') || textBox.Text.Contains('<'))
             {
-                string boolCheckText = textBox.Text;
-                string removedChar = boolCheckText.Remove(0, 1);
+                string textAfterFirstCharacter = textBox.Text.Remove(0, 1);
 
-                bool containsInteger = int.TryParse(removedChar, out int isInteger);
-                bool containsFloat = float.TryParse(removedChar, out float isFloat);
+                bool containsInteger = int.TryParse(textAfterFirstCharacter, out _);
+                bool containsFloat = float.TryParse(textAfterFirstCharacter, out _);
 
                 if (containsInteger)
                     return true;
