@@ -12,7 +12,7 @@ public class LineData
     public string key;
     public string lineText;
     /// <summary>
-    /// Conditions per line, keyed by a uint whose meaning the shown code leaves open; may be null.
+    /// Conditions per line, keyed by each condition's designerKey; may be null.
     /// </summary>
     public Dictionary<uint, LineConditionData> lineConditionsDictionary;
 }

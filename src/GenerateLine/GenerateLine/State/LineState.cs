@@ -137,7 +137,7 @@ namespace GenerateLine.GenerateLine.State
 
         private const string gameDataNameListKVPName = "GameDataNameListBox";
         private const string gameDataKeyListKVPName = "GameDataKeyListBox";
-        private const string designerKeyListKVPName = "DeisngerKeyListBox";
+        private const string designerKeyListKVPName = "DesignerKeyListBox";
 
         public static void AddLineDataToLists(LineData lineToStore)
         {
